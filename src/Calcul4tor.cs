@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -24,7 +25,10 @@ namespace Calculator {
         }
 
         private void Button19_Click(object sender, EventArgs e) {
-            TextBox1.AppendText(".");
+            string point = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
+            if (!TextBox1.Text.Contains(point)) {
+                TextBox1.AppendText(point);
+            }
         }
 
         private void Button20_Click(object sender, EventArgs e) {
@@ -86,7 +90,9 @@ namespace Calculator {
         }
 
         private void Button3_Click(object sender, EventArgs e) {
-            double num1 = Convert.ToDouble(TextBox1.Text);
+            if (!double.TryParse(TextBox1.Text, out double num1)) {
+                return;
+            }
             double result = num1 - num1 - num1;
             TextBox1.Text = Convert.ToString(result);
         }
@@ -94,8 +100,9 @@ namespace Calculator {
         private void Button18_Click(object sender, EventArgs e) {
             Label3.Text = TextBox1.Text;
             char operation = Conversions.ToChar(Label2.Text);
-            double num1 = Convert.ToDouble(Label1.Text);
-            double num2 = Convert.ToDouble(Label3.Text);
+            if (!double.TryParse(Label1.Text, out double num1) || !double.TryParse(Label3.Text, out double num2)) {
+                return;
+            }
             double result = 0;
             switch (operation) {
                 case '+':
@@ -115,7 +122,9 @@ namespace Calculator {
         }
 
         private void Button2_Click(object sender, EventArgs e) {
-            double num = Convert.ToDouble(TextBox1.Text);
+            if (!double.TryParse(TextBox1.Text, out double num)) {
+                return;
+            }
             TextBox1.Text = Convert.ToString(Math.Sqrt(num));
         }
 

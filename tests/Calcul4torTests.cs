@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -53,6 +55,30 @@ namespace Calculator {
             Assert.Equal("", Display);
             Assert.Equal("", form.Controls["Label1"].Text);
             Assert.Equal("", form.Controls["Label2"].Text);
+        }
+
+        [Fact]
+        public void DecimalPointFollowsTheLocaleAndGoesInOnce() {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try {
+                Press("Button16", "Button19", "Button19", "Button11");
+                Assert.Equal("1,5", Display);
+                Press("Button9", "Button15", "Button18");
+                Assert.Equal("3", Display);
+            } finally {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Theory]
+        [InlineData(new[] { "Button6", "Button18" }, "9")]
+        [InlineData(new[] { "Button6", "Button4", "Button18" }, "")]
+        [InlineData(new[] { "Button2" }, "")]
+        [InlineData(new[] { "Button3" }, "")]
+        public void KeysLeaveTheDisplayAloneWhenThereIsNoNumberToRead(string[] keys, string display) {
+            Press(keys);
+            Assert.Equal(display, Display);
         }
 
         [Theory]
