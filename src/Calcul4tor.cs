@@ -90,10 +90,10 @@ namespace Calculator {
         }
 
         private void Button3_Click(object sender, EventArgs e) {
-            if (!double.TryParse(TextBox1.Text, out double num1)) {
+            if (!double.TryParse(TextBox1.Text, out double num)) {
                 return;
             }
-            double result = num1 - num1 - num1;
+            double result = num - num - num;
             TextBox1.Text = Convert.ToString(result);
         }
 
